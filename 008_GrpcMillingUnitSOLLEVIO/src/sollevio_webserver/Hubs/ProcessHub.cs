@@ -1,0 +1,77 @@
+using System;
+using System.Threading.Tasks;
+using GrpcGenericDevice;
+using sollevio_webserver.grpc.ConnectionManager;
+using Microsoft.AspNetCore.SignalR;
+using Microsoft.Extensions.Options;
+
+namespace sollevio_webserver.Hubs
+{
+  /// <summary>
+  /// SignalR hub for the process page: tracks connected ids and forwards process-data requests into
+  /// the shared process RPC stream.
+  /// </summary>
+  public class ProcessHub : BaseHub
+  {
+      public ProcessHub(GrpcConnectionManager connectionManager, IOptions<HubCallerClientsHandler> hubClientsHandler):base (connectionManager,hubClientsHandler)
+      {
+        Console.WriteLine("Create ProcessHub Object");
+      }
+
+      ~ProcessHub()
+      {
+        Console.WriteLine("Destroy ProcessHub");
+      }
+
+      public override async Task OnConnectedAsync()
+      {
+          // The handler outlives hub instances, so the connection id and the latest Clients proxy
+          // are stored there for code that pushes outside a hub call.
+          hubClientsHandler.Value.processConnectedIds.Add(Context.ConnectionId);
+          hubClientsHandler.Value.processClient = Clients;
+          Console.WriteLine(Context.ConnectionId + " subscribed to process");
+          await Clients.All.SendAsync("process", Context.ConnectionId ?? "", " connected");
+
+      }
+
+      public override async Task OnDisconnectedAsync(System.Exception ex)
+      {
+          hubClientsHandler.Value.processClient = Clients;
+          hubClientsHandler.Value.processConnectedIds.Remove(Context.ConnectionId);
+          Console.WriteLine(Context.ConnectionId + " unsubscribed from process");
+          // The broadcast goes out after removal, so the leaving connection is no longer counted
+          // in processConnectedIds.
+          await Clients.All.SendAsync("process", Context.ConnectionId ?? "", " left");
+
+      }
+
+      public void ProcessDataRequest(ProcessDataRequest processUpdate)
+      {
+        Console.WriteLine(processUpdate);
+
+        // The write is not awaited, so a failure or an unset processCall does not reach the
+        // browser caller.
+        hubClientsHandler.Value.processCall.RequestStream.WriteAsync(processUpdate);
+      }
+      public enum EProcessDataStream{
+        ePDS_Stop=0,
+        ePDS_Start=1
+      }
+      /// <summary>
+      /// Any value other than ePDS_Start, including undefined enum numbers, stops the stream.
+      /// </summary>
+      public void StartProcessDataStream(EProcessDataStream command)
+      {
+        if( command == EProcessDataStream.ePDS_Start )
+        {
+            Console.WriteLine("start ProcessDataStream");
+            grpcConnectionManager.StartProcessInfoRpc();
+        }
+        else
+        {
+            Console.WriteLine("stop ProcessDataStream");
+            grpcConnectionManager.StopProcessInfoRpc();
+        }
+      }
+  }
+}

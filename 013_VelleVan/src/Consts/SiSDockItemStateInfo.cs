@@ -1,0 +1,20 @@
+using System;
+
+using VelleVan;
+using VelleVan.Consts;
+
+#if CommonAPiKomodo
+using AutoGenViewModel.BaseClasses;
+#else
+using Evvovik.GUI.ViewModel.BaseClasses;
+#endif
+
+namespace VelleVan.Consts
+{
+  [Serializable]
+  public class SiSDockItemStateInfo : SiSListItemInfoBase
+  {
+    public string m_sBridgeID;
+    public bool? m_isExpandedDockItem;
+  }
+}
