@@ -1,0 +1,7 @@
+namespace Dto
+{
+    public enum ESex
+    {
+        Unknown
+    }
+}
