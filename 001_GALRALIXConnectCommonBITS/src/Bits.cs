@@ -294,7 +294,7 @@ namespace GALRALIX.Connect.Common.BITS
                 // The notification flags are set before Resume, so the first state changes of the
                 // transfer already raise events.
                 downloadJob.NotificationFlags = BITSCommon.NotificationFlags.JobTransferred | BITSCommon.NotificationFlags.JobModified | BITSCommon.NotificationFlags.JobErrorOccured;
-                downloadJob.Priority = downloadPriority;
+                downloadJob.Priority = (BITSCommon.JobPriority)downloadPriority;
                 downloadJob.AddFile(downloadUrl, downloadPath);
                 // A newly created job does not transfer anything until it is resumed.
                 downloadJob.Resume();

@@ -3,7 +3,6 @@
 using System;
 using System.Threading.Tasks;
 using GALRALIX.Connect.Common.BITS;
-using GALRALIX.Connect.Common.BITS.Interfaces;
 using Newtonsoft.Json;
 
 #endregion
