@@ -1,10 +1,12 @@
 // Does the Electron shell's part for the hosted modules: calls them as its Edge-style bridge does
 // (ExpandoObject input, callbacks as Func<object, Task<object>>) and prints what comes back.
 using System;
+using System.Collections.Generic;
 using System.Dynamic;
 using System.Threading;
 using System.Threading.Tasks;
 using GALRALIX.Connect.Common.BITS.Electron;
+using GALRALIX.Connect.Common.DongleService.Electron;
 
 internal static class Program
 {
@@ -15,8 +17,13 @@ internal static class Program
             case "bits" when args.Length == 4:
                 Bits(args[1], args[2], args[3]).Wait();
                 return 0;
+            case "dongle":
+                var dongle = new DongleService();
+                Console.WriteLine("GetDongleSerials: " + string.Join(", ", (IEnumerable<string>)dongle.GetDongleSerials(null).Result));
+                Console.WriteLine("GetDongleLicenseEntries: " + string.Join(", ", (IEnumerable<string>)dongle.GetDongleLicenseEntries(null).Result));
+                return 0;
             default:
-                Console.WriteLine("usage: ElectronHost.exe bits <folder> <url> <file>");
+                Console.WriteLine("usage: ElectronHost.exe bits <folder> <url> <file> | dongle");
                 return 1;
         }
     }
