@@ -7,6 +7,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using GALRALIX.Connect.Common.BITS.Electron;
 using GALRALIX.Connect.Common.DongleService.Electron;
+using GALRALIX.Connect.Common.NamedPipe.Electron;
 
 internal static class Program
 {
@@ -22,8 +23,11 @@ internal static class Program
                 Console.WriteLine("GetDongleSerials: " + string.Join(", ", (IEnumerable<string>)dongle.GetDongleSerials(null).Result));
                 Console.WriteLine("GetDongleLicenseEntries: " + string.Join(", ", (IEnumerable<string>)dongle.GetDongleLicenseEntries(null).Result));
                 return 0;
+            case "pipe" when args.Length == 3:
+                Pipe(args[1], args[2]).Wait();
+                return 0;
             default:
-                Console.WriteLine("usage: ElectronHost.exe bits <folder> <url> <file> | dongle");
+                Console.WriteLine("usage: ElectronHost.exe bits <folder> <url> <file> | dongle | pipe <uri> <name>");
                 return 1;
         }
     }
@@ -52,5 +56,21 @@ internal static class Program
         done.Wait(TimeSpan.FromMinutes(1));
         Console.WriteLine("GetJobStatus: " + await bits.GetJobStatus(file));
         Console.WriteLine("CompleteJob: " + await bits.CompleteJob(file));
+    }
+
+    private static async Task Pipe(string uri, string name)
+    {
+        var pipe = new NamedPipeService();
+        dynamic input = new ExpandoObject();
+        input.ServiceUri = uri;
+        input.ServiceName = name;
+        Console.WriteLine(await pipe.InitializeNamedPipe(input));
+        dynamic callbacks = new ExpandoObject();
+        callbacks.OnNovaApplicationStarted = Print("application started");
+        Console.WriteLine(await pipe.Invoke(callbacks));
+        Console.WriteLine("Start: " + await pipe.Start(null));
+        Console.WriteLine("Listening; press Enter to stop.");
+        Console.ReadLine();
+        Console.WriteLine("Stop: " + await pipe.Stop(null));
     }
 }
