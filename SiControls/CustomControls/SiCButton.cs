@@ -1,0 +1,8 @@
+using System.Windows.Controls;
+
+namespace SiControls.CustomControls
+{
+    public class SiCButton : Button
+    {
+    }
+}
