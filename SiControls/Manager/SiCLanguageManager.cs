@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -43,7 +44,7 @@ namespace SiControls.Manager
                 Thread.CurrentThread.CurrentUICulture = value;
                 foreach (KeyValuePair<string, string> dictionary in _dictionaries)
                 {
-                    SiCResourceLoader.Merge(dictionary.Key, dictionary.Value);
+                    Merge(dictionary.Key, dictionary.Value);
                 }
                 CultureChanged?.Invoke(null, new CultureChangeEventArgs(value));
             }
@@ -79,7 +80,7 @@ namespace SiControls.Manager
         public static void AddResourceDictionary(string assemblyName, string dictionaryName)
         {
             _dictionaries.Add(new KeyValuePair<string, string>(assemblyName, dictionaryName));
-            SiCResourceLoader.Merge(assemblyName, dictionaryName);
+            Merge(assemblyName, dictionaryName);
         }
 
         /// <summary>
@@ -88,6 +89,37 @@ namespace SiControls.Manager
         public static string TranslateString(string key, string fallback)
         {
             return (Application.Current?.TryFindResource(key) as string) ?? fallback;
+        }
+
+        /// <summary>
+        /// Loads the dictionary anew, for the current UI culture, in place of the one merged
+        /// before from the same source. Only this method touches WPF's resources, so the culture
+        /// members also run where no WPF is loaded.
+        /// </summary>
+        private static void Merge(string assemblyName, string dictionaryName)
+        {
+            if (Application.Current == null)
+            {
+                return;
+            }
+            Uri source = new Uri($"/{assemblyName};component/{dictionaryName}.xaml", UriKind.Relative);
+            ResourceDictionary dictionary = new ResourceDictionary();
+            try
+            {
+                dictionary.Source = source;
+            }
+            catch (IOException)
+            {
+                // The program ships no such assembly or dictionary.
+                return;
+            }
+            Collection<ResourceDictionary> mergedDictionaries = Application.Current.Resources.MergedDictionaries;
+            ResourceDictionary previous = mergedDictionaries.FirstOrDefault(merged => merged.Source == source);
+            if (previous != null)
+            {
+                mergedDictionaries.Remove(previous);
+            }
+            mergedDictionaries.Add(dictionary);
         }
     }
 
@@ -99,39 +131,5 @@ namespace SiControls.Manager
         }
 
         public CultureInfo NewCultureInfo { get; }
-    }
-
-    /// <summary>
-    /// Kept apart from SiCLanguageManager so that its culture members run where no WPF is loaded.
-    /// </summary>
-    internal static class SiCResourceLoader
-    {
-        private static readonly Dictionary<string, ResourceDictionary> _merged = new Dictionary<string, ResourceDictionary>();
-
-        internal static void Merge(string assemblyName, string dictionaryName)
-        {
-            Application application = Application.Current;
-            if (application == null)
-            {
-                return;
-            }
-            ResourceDictionary dictionary;
-            try
-            {
-                dictionary = (ResourceDictionary)Application.LoadComponent(new Uri($"/{assemblyName};component/{dictionaryName}.xaml", UriKind.Relative));
-            }
-            catch (IOException)
-            {
-                // The program ships no such assembly or dictionary.
-                return;
-            }
-            string key = assemblyName + "/" + dictionaryName;
-            if (_merged.TryGetValue(key, out ResourceDictionary previous))
-            {
-                application.Resources.MergedDictionaries.Remove(previous);
-            }
-            application.Resources.MergedDictionaries.Add(dictionary);
-            _merged[key] = dictionary;
-        }
     }
 }
