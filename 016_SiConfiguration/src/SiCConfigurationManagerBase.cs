@@ -40,7 +40,7 @@ namespace SiConfiguration
 
 		private static readonly string _guiFolderName = "GUI";
 
-		private static readonly string _guiJSONFileName = "config.Version.ui.json";
+		private static readonly string _guiJSONFileName = "*config.Version.ui.json";
 
 		/// <summary>
 		/// These keys bypass JSON on reads and are always answered from the registry.
@@ -388,7 +388,7 @@ namespace SiConfiguration
 			{
 				// Excluded keys are written only to the registry, always in User scope, whatever
 				// scope was passed.
-				SiCRegistryHelper.SetConfigInt(SiCRegistryHelper.SiERegistryScope.User, GetFullRegistryPath(section, subPath, isVersionSpecific, versionDepth, useBetaSubfolder), key, value ? 1 : 0, true);
+				SiCRegistryHelper.SetConfigInt(SiCRegistryHelper.SiERegistryScope.User, GetFullRegistryPath(section, subPath, isVersionSpecific, versionDepth, useBetaSubfolder), key, value ? 1 : 0, useCommonPath);
 			}
 			else
 			{
@@ -851,7 +851,7 @@ namespace SiConfiguration
 			string directoryName = Path.GetFileName(directory);
 			// Only three-part folder names are compared. With current "5.2.1", "5.1.9" is older,
 			// "5.2.1" is not, and "4" passes the regex but is rejected by the length check. The
-			// folder also needs a Parameters folder or GUI\config.Version.ui.json.
+			// folder also needs a Parameters folder or a GUI\*config.Version.ui.json.
 			if (Regex.IsMatch(directoryName, "^(\\d+\\.)?(\\d+\\.)?(\\d+)$"))
 			{
 				int[] directoryVersion = Array.ConvertAll(directoryName.Split('.'), int.Parse);

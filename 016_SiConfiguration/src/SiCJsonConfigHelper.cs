@@ -176,10 +176,14 @@ namespace SiConfiguration
                 // stored with each node.
                 DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(SiCConfigurationObject), knownTypes);
 
-                // The old tree is dropped first, so the Add calls below never hit an existing key.
+                // The old tree and its cached values are dropped first, so the Add calls below never hit an existing key.
                 if (jsonConfiguration.ContainsKey(scope))
                 {
                     jsonConfiguration.Remove(scope);
+                    foreach (var key in configurationCache.Keys.Where(key => key.StartsWith(scope + "/")).ToList())
+                    {
+                        configurationCache.TryRemove(key, out _);
+                    }
                 }
 
                 if (filestream.Length > 0)
