@@ -35,7 +35,7 @@ namespace SiCommonPortalInterface
         /// </summary>
         Task<bool> StartAsync( Object order = null, SiCPortalUserLoginData loginData = null, Object additionalInformation = null );
         
-        Task<SiEPortalRequestToDestroyResponse> RequestToDestroyAsync( bool closeForced, bool disconnectFromServer);
+        Task<SiEPortalRequestToDestroyResponse> RequestToDestroyAsync( bool closeForced, bool disconnectFromServer = false);
 
         Task<bool> AddNewOrderAsync( Object order);
         Task<bool> OpenOrderAsync( Object order);

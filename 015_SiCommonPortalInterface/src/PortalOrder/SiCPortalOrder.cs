@@ -1,0 +1,6 @@
+namespace SiCommonPortalInterface.PortalOrder
+{
+    public class SiCPortalOrder
+    {
+    }
+}
