@@ -126,7 +126,7 @@ namespace SiCommonPortalController
                 lock (portalClientList.SyncRoot)
                 {
                     clientData = getOrCreatePortalClient(controlData);
-                    clientData.PortalClient.Initialize(controlData, environmentData, Guid.NewGuid());
+                    clientData.PortalClient.Initialize(controlData, environmentData, Guid.NewGuid(), null);
                 }
                 // This handler is added on every call. It comes on top of the
                 // DoSendCommonContextDataResponse handler that AddEventHandlers attached when the
@@ -986,7 +986,7 @@ namespace SiCommonPortalController
 
                 client.EnableShowOrder += OnEnableShowOrderAsync;
                 client.RequestEnableShowOrderFlag += OnRequestShowOrderFlag;
-                client.CaseFileUploaded += OnSendCaseFileUploaded;
+                client.CaseFileUploaded += DoSendCaseFileUploaded;
 
 
             }
@@ -1067,7 +1067,7 @@ namespace SiCommonPortalController
 
                 client.EnableShowOrder -= OnEnableShowOrderAsync;
                 client.RequestEnableShowOrderFlag -= OnRequestShowOrderFlag;
-                client.CaseFileUploaded -= OnSendCaseFileUploaded;
+                client.CaseFileUploaded -= DoSendCaseFileUploaded;
 
 
             }
