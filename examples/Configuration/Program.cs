@@ -18,7 +18,7 @@ namespace Configuration
                 Console.WriteLine("usage: Configuration.exe <configuration folder>");
                 return 1;
             }
-            // As InitInstance does for CERECSW.exe, which it finds from a Windows process path.
+            // As InitInstance does for the product it finds from a Windows process path.
             SiCConfigurationManagerBase manager = SiCConfigurationManagerBase.Instance;
             manager.Product = "ePROD_Cerec";
             SiCRegistryHelper.CompanyKey = "Evvovik Dental Systems";

@@ -11,7 +11,7 @@ namespace NetFramework.Tests.Configuration
 {
     /// <summary>
     /// The configuration store over JSON files in a temporary folder, with Mono's emulated registry
-    /// as fallback. Each test sets the singletons up as InitInstance does for CERECSW.exe (which it
+    /// as fallback. Each test sets the singletons up as InitInstance does for its product (which it
     /// finds from a Windows process path), under a company key of its own.
     /// </summary>
     public class SiCConfigurationManagerBaseTests : IDisposable
