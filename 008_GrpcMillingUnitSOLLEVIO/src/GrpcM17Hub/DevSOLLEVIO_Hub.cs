@@ -17,6 +17,7 @@ namespace GrpcM17Hub {
 
   public enum HubBurCommand {
     [pbr::OriginalName("HBC_GET_INFO")] HbcGetInfo = 0,
+    [pbr::OriginalName("GET_CURRENT_BUR_DATA")] GetCurrentBurData = 1,
   }
 
   #endregion

@@ -17,7 +17,7 @@ namespace GrpcM17Hub
             byte[] descriptorData = global::System.Convert.FromBase64String(
                 string.Concat(
                     "ChNtMTdfaHViX2Jsb2NrLnByb3RvEgpHcnBjTTE3SHViKiIKD0h1YkJsb2Nr",
-                    "Q27voEVpTOGQKryAN18NCXUtBB7DVuELVrKhgn84tsC="));
+                    "Q29tbWFuZBIPCgtIQ19HRVRfSU5GTxAAYgZwcm90bzM="));
             descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
                 new pbr::FileDescriptor[] { },
                 new pbr::GeneratedClrTypeInfo(new[] { typeof(global::GrpcM17Hub.HubBlockCommand), }, null));

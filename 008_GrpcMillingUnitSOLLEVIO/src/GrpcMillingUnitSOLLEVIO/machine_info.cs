@@ -67,6 +67,7 @@ public static class M17MachineInfoReflection {
 }
 
 #region Messages
+#if MACHINE_INFO_REPEAT // MachineInfoReply and ConfigInfo build from MachineInfoReply.cs; this is a partial repeat of them.
 public sealed partial class MachineInfoReply : pb::IMessage<MachineInfoReply> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -576,6 +577,7 @@ public sealed partial class ConfigInfo : pb::IMessage<ConfigInfo> {
 
 }
 
+#endif
 /// <summary>
 /// Current Tank Info
 /// </summary>
