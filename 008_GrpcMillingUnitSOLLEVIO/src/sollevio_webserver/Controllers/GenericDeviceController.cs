@@ -1,4 +1,5 @@
 using Microsoft.AspNetCore.Mvc;
+using Microsoft.Extensions.Configuration;
 using Grpc.Core;
 using GrpcGenericDevice;
 using System;
@@ -14,11 +15,11 @@ namespace sollevio_webserver.Controllers
 
 		// GET: api/GenericDevice
 		[HttpGet]
-		 public GetDeviceInfoReply Get()
+		 public GetDeviceInfoReply Get([FromServices] IConfiguration configuration)
 		{
                 // A new channel is opened for every GET request and is not shared with
                 // GrpcConnectionManager.
-                Channel channel = new Channel("192.168.230.142:50055", ChannelCredentials.Insecure);
+                Channel channel = new Channel(configuration["Grpc:GenericDeviceAddress"], ChannelCredentials.Insecure);
 
                 var client = new GenericBase.GenericBaseClient(channel);
 

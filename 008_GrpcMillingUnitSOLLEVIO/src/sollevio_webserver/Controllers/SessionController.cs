@@ -1,4 +1,5 @@
 using Microsoft.AspNetCore.Mvc;
+using Microsoft.Extensions.Configuration;
 using Grpc.Core;
 using GrpcGenericDevice;
 using sollevio_webserver.grpc;
@@ -15,11 +16,11 @@ namespace sollevio_webserver.Controllers
 
 		// POST: api/Session
 		[HttpPost]
-		public SessionReply Post([FromBody] SessionRequest sessionRequest)
+		public SessionReply Post([FromBody] SessionRequest sessionRequest, [FromServices] IConfiguration configuration)
 		{
-			// A new channel to a fixed address is created for every request and is never shut down
+			// A new channel to the session address setting is created for every request and is never shut down
 			// here.
-			Channel channel = new Channel("192.168.230.144:28930", ChannelCredentials.Insecure);
+			Channel channel = new Channel(configuration["Grpc:SessionAddress"], ChannelCredentials.Insecure);
 
 			var client = new GenericBase.GenericBaseClient(channel);
 

@@ -6,7 +6,6 @@ using sollevio_webserver;
 using sollevio_webserver.grpc.ConnectionManager;
 using Microsoft.AspNetCore.SignalR;
 using Microsoft.Extensions.Options;
-using Machine17GenericBase;
 
 namespace sollevio_webserver.Hubs
 {

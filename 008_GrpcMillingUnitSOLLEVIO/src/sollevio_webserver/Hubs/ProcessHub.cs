@@ -54,8 +54,8 @@ namespace sollevio_webserver.Hubs
         hubClientsHandler.Value.processCall.RequestStream.WriteAsync(processUpdate);
       }
       public enum EProcessDataStream{
-        ePDS_Stop=0,
-        ePDS_Start=1
+        ePDS_Stop=1,
+        ePDS_Start=0
       }
       /// <summary>
       /// Any value other than ePDS_Start, including undefined enum numbers, stops the stream.

@@ -3,7 +3,7 @@ using System.IO;
 using System.Threading.Tasks;
 using Grpc.Core;
 using GrpcGenericDevice;
-using GrpcGenericDevice.GenericBase;
+using static GrpcGenericDevice.GenericBase;
 using sollevio_webserver.Hubs;
 using Newtonsoft.Json;
 using Microsoft.AspNetCore.SignalR;

@@ -3,7 +3,7 @@ using System.IO;
 using System.Threading.Tasks;
 using Grpc.Core;
 using GrpcGenericDevice;
-using GrpcGenericDevice.GenericHmi;
+using static GrpcGenericDevice.GenericHmi;
 using sollevio_webserver.Hubs;
 using Microsoft.AspNetCore.SignalR;
 using Microsoft.Extensions.Options;

@@ -5,8 +5,6 @@ using GrpcGenericDevice;
 using sollevio_webserver.Hubs;
 using Microsoft.Extensions.Options;
 using Microsoft.AspNetCore.SignalR;
-using sollevio_webserver.grpc.K2Relay;
-using sollevio_webserver.Utils;
 
 
 

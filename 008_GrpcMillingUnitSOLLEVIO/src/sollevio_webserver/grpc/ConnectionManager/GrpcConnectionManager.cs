@@ -1,6 +1,7 @@
 using Grpc.Core;
 using GrpcGenericDevice;
 using sollevio_webserver.Hubs;
+using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.Options;
 using Microsoft.AspNetCore.SignalR;
 using System;
@@ -36,10 +37,10 @@ namespace sollevio_webserver.grpc.ConnectionManager
 		public bool isProcessRpcRunning;
 
 		// ctor
-		public GrpcConnectionManager(IOptions<HubCallerClientsHandler> hubClientHandler)
+		public GrpcConnectionManager(IOptions<HubCallerClientsHandler> hubClientHandler, IConfiguration configuration)
 		{
 			// All three service clients share this single channel to the local endpoint.
-			channel = new Channel("localhost:28930", ChannelCredentials.Insecure);
+			channel = new Channel(configuration["Grpc:ConnectionManagerAddress"], ChannelCredentials.Insecure);
 			baseServiceClient = new GrpcGenericBaseServiceImpl(new GenericBase.GenericBaseClient(channel));
 			processServiceClient = new GrpcGenericProcessServiceImpl(new GenericProcess.GenericProcessClient(channel));
 			hmiServiceClient = new GrpcGenericHmiServiceImpl(new GenericHmi.GenericHmiClient(channel));
@@ -196,6 +197,7 @@ namespace sollevio_webserver.grpc.ConnectionManager
 		public void StartMachineConfigRpc()
 		{
 			Console.WriteLine("StartMachineConfigRpc");
+			if (devThread == null) return; // the device protocol has no machine-config RPC to run
 			if (isDevRpcRunning == false)
 			{
 				isDevRpcRunning= true;

@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Threading.Channels;
+using System.Threading.Tasks;
+using Microsoft.AspNetCore.Http.Connections;
+using Microsoft.AspNetCore.Mvc.Testing;
+using Microsoft.AspNetCore.SignalR;
+using Microsoft.AspNetCore.SignalR.Client;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using MillingUnitDevice;
+using Newtonsoft.Json.Linq;
+
+namespace WebServer.Tests.SollevioWebServer
+{
+    /// <summary>The web server from its own Program, its device addresses pointed at a device stand-in on this machine.</summary>
+    sealed class SollevioSite : IAsyncDisposable
+    {
+        public const int PacketSlots = 4;
+        public readonly int DevicePort = FreePort();
+        public MillingUnit Device;
+        public readonly WebApplicationFactory<Program> Web;
+        private readonly List<HubConnection> hubs = new List<HubConnection>();
+
+        public SollevioSite(bool deviceUp = true)
+        {
+            if (deviceUp)
+                StartDevice();
+            var address = "127.0.0.1:" + DevicePort;
+            Web = new WebApplicationFactory<Program>().WithWebHostBuilder(web => web.ConfigureAppConfiguration((_, config) =>
+                config.AddInMemoryCollection(new Dictionary<string, string>
+                {
+                    ["Grpc:GenericDeviceAddress"] = address,
+                    ["Grpc:SessionAddress"] = address,
+                    ["Grpc:ConnectionManagerAddress"] = address,
+                })));
+        }
+
+        public void StartDevice()
+        {
+            Device = new MillingUnit(DevicePort, "SOLLEVIO", PacketSlots);
+            Device.Start();
+        }
+
+        public Task<HttpResponseMessage> PostJsonAsync(string path, string json) =>
+            Web.CreateClient().PostAsync(path, new StringContent(json, Encoding.UTF8, "application/json"));
+
+        public async Task<JToken> GetJsonAsync(string path) => JToken.Parse(await Web.CreateClient().GetStringAsync(path));
+
+        /// <summary>Connects a SignalR client that records the named messages (name, argument count).</summary>
+        public async Task<HubClient> ConnectAsync(string path, params (string Name, int Arguments)[] messages)
+        {
+            var server = Web.Server;
+            var connection = new HubConnectionBuilder()
+                .WithUrl(new Uri(server.BaseAddress, path), options =>
+                {
+                    options.Transports = HttpTransportType.LongPolling;
+                    options.HttpMessageHandlerFactory = _ => server.CreateHandler();
+                })
+                .AddNewtonsoftJsonProtocol()
+                .Build();
+            var client = new HubClient(connection, messages);
+            hubs.Add(connection);
+            await connection.StartAsync();
+            return client;
+        }
+
+        public async ValueTask DisposeAsync()
+        {
+            foreach (var hub in hubs)
+                await hub.DisposeAsync();
+            await Web.DisposeAsync();
+            if (Device != null)
+                await Device.StopAsync();
+        }
+
+        private static int FreePort()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
+    }
+
+    sealed class HubClient
+    {
+        public readonly HubConnection Connection;
+        private readonly Channel<(string Name, JToken[] Arguments)> received = Channel.CreateUnbounded<(string, JToken[])>();
+
+        public HubClient(HubConnection connection, (string Name, int Arguments)[] messages)
+        {
+            Connection = connection;
+            foreach (var (name, count) in messages)
+                connection.On(name, Enumerable.Repeat(typeof(JToken), count).ToArray(), arguments =>
+                {
+                    received.Writer.TryWrite((name, arguments.Cast<JToken>().ToArray()));
+                    return Task.CompletedTask;
+                });
+        }
+
+        /// <summary>The next message by that name that matches, skipping the others; fails after the wait (ten seconds).</summary>
+        public async Task<JToken[]> NextAsync(string name, Func<JToken[], bool> match, int seconds = 10)
+        {
+            using var timeout = new CancellationTokenSource(TimeSpan.FromSeconds(seconds));
+            while (true)
+            {
+                var message = await received.Reader.ReadAsync(timeout.Token);
+                if (message.Name == name && match(message.Arguments))
+                    return message.Arguments;
+            }
+        }
+
+        /// <summary>Invokes a hub method that writes to a device stream, until the stream is open.</summary>
+        public async Task InvokeWhenStreamOpenAsync(string method, object argument)
+        {
+            for (var attempt = 0; ; attempt++)
+            {
+                try
+                {
+                    await Connection.InvokeAsync(method, argument);
+                    return;
+                }
+                catch (HubException) when (attempt < 50)
+                {
+                    await Task.Delay(100);
+                }
+            }
+        }
+    }
+}
