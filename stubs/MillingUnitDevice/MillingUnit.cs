@@ -1,6 +1,7 @@
-// Stand-in for the milling unit device (a gRPC server that the web server calls): a Grpc.Core server on
+// Stand-in for the milling unit device (a gRPC server that the web servers call): a Grpc.Core server on
 // 127.0.0.1 that answers from its own state: the session it holds, the packets queued by a process stream,
-// the page its screen shows, and the machine state that follows from them.
+// the page its screen shows, and the machine state that follows from them; and its logger service on a
+// port of its own, which acknowledges each log request it receives.
 using System.Threading.Channels;
 using Grpc.Core;
 using GrpcGenericDevice;
@@ -10,12 +11,15 @@ namespace MillingUnitDevice
     public class MillingUnit
     {
         private readonly Server server;
+        private readonly Server logServer;
+        public readonly DeviceState State;
 
         /// <param name="port">0 picks a free port; <see cref="Port"/> tells which.</param>
         /// <param name="packetSlots">How many process packets one process stream can queue.</param>
-        public MillingUnit(int port, string name, int packetSlots = 16)
+        /// <param name="logPort">The logger service's port; 0 picks a free port, <see cref="LogPort"/> tells which.</param>
+        public MillingUnit(int port, string name, int packetSlots = 16, int logPort = 0)
         {
-            var state = new DeviceState(name, packetSlots);
+            var state = State = new DeviceState(name, packetSlots);
             server = new Server
             {
                 Services =
@@ -26,14 +30,25 @@ namespace MillingUnitDevice
                 },
                 Ports = { new ServerPort("127.0.0.1", port, ServerCredentials.Insecure) },
             };
+            logServer = new Server
+            {
+                Services = { GrpcGenericLogger.LoggerService.BindService(new LogService(state)) },
+                Ports = { new ServerPort("127.0.0.1", logPort, ServerCredentials.Insecure) },
+            };
         }
 
         public int Port => server.Ports.Single().BoundPort;
 
-        public void Start() => server.Start();
+        public int LogPort => logServer.Ports.Single().BoundPort;
+
+        public void Start()
+        {
+            server.Start();
+            logServer.Start();
+        }
 
         /// <summary>Stops at once, ending the open streams.</summary>
-        public Task StopAsync() => server.KillAsync();
+        public Task StopAsync() => Task.WhenAll(server.KillAsync(), logServer.KillAsync());
     }
 
     /// <summary>What the device knows; every service reads and changes it under <see cref="Gate"/>.</summary>
@@ -47,6 +62,8 @@ namespace MillingUnitDevice
         public string SessionUuid;
         public HmiPage Page = new HmiPage();
         public readonly Stack<HmiPage> PageHistory = new Stack<HmiPage>();
+        /// <summary>How many log streams are open, and how many log requests they have brought.</summary>
+        public int LogStreams, LogRequests;
         private readonly List<Channel<MachineInfoReply>> watchers = new List<Channel<MachineInfoReply>>();
 
         public DeviceState(string name, int packetSlots)

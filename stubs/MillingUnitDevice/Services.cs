@@ -1,5 +1,5 @@
-// Stand-in for the milling unit device: its GenericBase, GenericProcess and GenericHmi services, each
-// reply worked out from the request and the device's state.
+// Stand-in for the milling unit device: its GenericBase, GenericProcess, GenericHmi and LoggerService
+// services, each reply worked out from the request and the device's state.
 using Grpc.Core;
 using GrpcGenericDevice;
 
@@ -147,6 +147,34 @@ namespace MillingUnitDevice
                     HmiPage = state.Page.Clone(),
                     Id = id,
                 };
+        }
+    }
+
+    public class LogService : GrpcGenericLogger.LoggerService.LoggerServiceBase
+    {
+        private readonly DeviceState state;
+
+        public LogService(DeviceState state) => this.state = state;
+
+        /// <summary>Keeps the stream open until the client ends it, and acknowledges each log request with an Empty.</summary>
+        public override async Task Log(IAsyncStreamReader<GrpcGenericLogger.LogRequest> requestStream, IServerStreamWriter<GrpcGenericLogger.Empty> responseStream, ServerCallContext context)
+        {
+            lock (state.Gate)
+                state.LogStreams++;
+            try
+            {
+                while (await requestStream.MoveNext())
+                {
+                    lock (state.Gate)
+                        state.LogRequests++;
+                    await responseStream.WriteAsync(new GrpcGenericLogger.Empty());
+                }
+            }
+            finally
+            {
+                lock (state.Gate)
+                    state.LogStreams--;
+            }
         }
     }
 }

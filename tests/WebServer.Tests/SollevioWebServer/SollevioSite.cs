@@ -12,6 +12,7 @@ using Microsoft.AspNetCore.Http.Connections;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.AspNetCore.SignalR;
 using Microsoft.AspNetCore.SignalR.Client;
+using Microsoft.AspNetCore.TestHost;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 using MillingUnitDevice;
@@ -56,18 +57,9 @@ namespace WebServer.Tests.SollevioWebServer
         /// <summary>Connects a SignalR client that records the named messages (name, argument count).</summary>
         public async Task<HubClient> ConnectAsync(string path, params (string Name, int Arguments)[] messages)
         {
-            var server = Web.Server;
-            var connection = new HubConnectionBuilder()
-                .WithUrl(new Uri(server.BaseAddress, path), options =>
-                {
-                    options.Transports = HttpTransportType.LongPolling;
-                    options.HttpMessageHandlerFactory = _ => server.CreateHandler();
-                })
-                .AddNewtonsoftJsonProtocol()
-                .Build();
-            var client = new HubClient(connection, messages);
-            hubs.Add(connection);
-            await connection.StartAsync();
+            var client = HubClient.Create(Web.Server, path, messages);
+            hubs.Add(client.Connection);
+            await client.Connection.StartAsync();
             return client;
         }
 
@@ -80,7 +72,7 @@ namespace WebServer.Tests.SollevioWebServer
                 await Device.StopAsync();
         }
 
-        private static int FreePort()
+        internal static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -105,6 +97,17 @@ namespace WebServer.Tests.SollevioWebServer
                     return Task.CompletedTask;
                 });
         }
+
+        /// <summary>A client of a hub of the test server (Json.NET protocol); Connection.StartAsync connects it.</summary>
+        public static HubClient Create(TestServer server, string path, (string Name, int Arguments)[] messages) =>
+            new HubClient(new HubConnectionBuilder()
+                .WithUrl(new Uri(server.BaseAddress, path), options =>
+                {
+                    options.Transports = HttpTransportType.LongPolling;
+                    options.HttpMessageHandlerFactory = _ => server.CreateHandler();
+                })
+                .AddNewtonsoftJsonProtocol()
+                .Build(), messages);
 
         /// <summary>The next message by that name that matches, skipping the others; fails after the wait (ten seconds).</summary>
         public async Task<JToken[]> NextAsync(string name, Func<JToken[], bool> match, int seconds = 10)

@@ -1,4 +1,5 @@
 using Grpc.Core;
+using Microsoft.Extensions.Configuration;
 using generic_webserver.grpc;
 using Microsoft.Extensions.Options;
 using generic_webserver.Hubs;
@@ -23,11 +24,11 @@ namespace generic_webserver.grpc.ConnectionManager
 
         private IOptions<HubCallerClientsHandler> hubClientHandler;
 
-        public GrpcConnectionManager(IOptions<HubCallerClientsHandler> hubClientHandler)
+        public GrpcConnectionManager(IOptions<HubCallerClientsHandler> hubClientHandler, IConfiguration configuration)
         {
-            // Fixed local ports: 28930 for the HMI service, 54711 for the logging service.
-            this.channel = new Channel("localhost:28930", ChannelCredentials.Insecure);
-            this.logChannel = new Channel("localhost:54711", ChannelCredentials.Insecure);
+            // Settings (appsettings.json: localhost:28930 for the HMI service, localhost:54711 for the logging service).
+            this.channel = new Channel(configuration["Grpc:HmiAddress"], ChannelCredentials.Insecure);
+            this.logChannel = new Channel(configuration["Grpc:LoggerAddress"], ChannelCredentials.Insecure);
 
             this.hmiServiceClient = new GrpcGenericHmiServiceImpl(new GrpcGenericDevice.GenericHmi.GenericHmiClient(channel));
             this.loggerServiceClient = new GrpcLoggerServiceImpl(new GrpcGenericLogger.LoggerService.LoggerServiceClient(logChannel));
