@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -8,6 +9,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Channels;
 using System.Threading.Tasks;
+using BurApi;
 using Microsoft.AspNetCore.Http.Connections;
 using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.AspNetCore.SignalR;
@@ -19,9 +21,13 @@ using Newtonsoft.Json.Linq;
 
 namespace WebServer.Tests.SollevioWebServer
 {
-    /// <summary>The web server from its own Program, its device addresses pointed at a device stand-in on this machine.</summary>
+    /// <summary>The web server from its own Program, its device addresses pointed at a device stand-in on this machine,
+    /// its Hub server on a free port, its bur REST API at the replacement.</summary>
     sealed class SollevioSite : IAsyncDisposable
     {
+        /// <summary>One bur REST API replacement (its sample burs.json) for the run: the program's static HttpClient keeps
+        /// the first address it is given.</summary>
+        public static readonly BurServer Burs = StartBurs();
         public const int PacketSlots = 4;
         public readonly int DevicePort = FreePort();
         public MillingUnit Device;
@@ -33,12 +39,15 @@ namespace WebServer.Tests.SollevioWebServer
             if (deviceUp)
                 StartDevice();
             var address = "127.0.0.1:" + DevicePort;
+            var burApiUrl = Burs.Url;   // started here: inside the program's start the factory would take its host
             Web = new WebApplicationFactory<Program>().WithWebHostBuilder(web => web.ConfigureAppConfiguration((_, config) =>
                 config.AddInMemoryCollection(new Dictionary<string, string>
                 {
                     ["Grpc:GenericDeviceAddress"] = address,
                     ["Grpc:SessionAddress"] = address,
                     ["Grpc:ConnectionManagerAddress"] = address,
+                    ["Hub:Port"] = "0",
+                    ["Hub:BurApiUrl"] = burApiUrl,
                 })));
         }
 
@@ -47,6 +56,9 @@ namespace WebServer.Tests.SollevioWebServer
             Device = new MillingUnit(DevicePort, "SOLLEVIO", PacketSlots);
             Device.Start();
         }
+
+        /// <summary>The port of the program's Hub server (starts the program).</summary>
+        public int HubPort => Web.Services.GetRequiredService<global::Grpc.Core.Server>().Ports.Single().BoundPort;
 
         public Task<HttpResponseMessage> PostJsonAsync(string path, string json) =>
             Web.CreateClient().PostAsync(path, new StringContent(json, Encoding.UTF8, "application/json"));
@@ -78,6 +90,13 @@ namespace WebServer.Tests.SollevioWebServer
             await Web.DisposeAsync();
             if (Device != null)
                 await Device.StopAsync();
+        }
+
+        private static BurServer StartBurs()
+        {
+            var burs = new BurServer(Path.Combine(AppContext.BaseDirectory, "burs.json"), 0);
+            burs.StartAsync().GetAwaiter().GetResult();
+            return burs;
         }
 
         private static int FreePort()

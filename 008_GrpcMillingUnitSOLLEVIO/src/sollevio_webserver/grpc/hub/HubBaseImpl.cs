@@ -35,16 +35,12 @@ namespace sollevio_webserver.grpc.hub
 			// only one can be set.
 			if (request.HubCommandCase == HubRequest.HubCommandOneofCase.HubBurCommand)
 			{
-				HandleHubBurCommand(request);
+				reply = _burRequestHandler.HandleHubBurRequest(request);
 			}
 			else if (request.HubCommandCase == HubRequest.HubCommandOneofCase.HubBlockCommand)
 			{
-				reply = _burRequestHandler.HandleHubBurRequest(request);
+				HandleHubBlockCommand(request);
 			}
-
-			// *** Testing only
-			Bur bur = _burRequestHandler.GetBurInfo("1");
-
 
 			return Task.FromResult(reply);
 		}
@@ -72,16 +68,20 @@ namespace sollevio_webserver.grpc.hub
 		/// </summary>
 		private static HttpClientHandler httpClientHandler = new HttpClientHandler();
 		private static HttpClient client = new HttpClient(httpClientHandler);
-		const string URL = "https://192.168.230.207:11042/api/v2/Bur/" ;
+		// The bur REST API; the program sets it from the setting Hub:BurApiUrl before the first handler.
+		public static string URL = "https://192.168.230.207:11042/api/v2/Bur/" ;
 
 		public GrpcGenericBaseServiceImpl baseServiceClient;
 
 		public HubBurRequestHandler()
 		{
-			// Each constructor call sets BaseAddress and adds another Accept header on the shared
-			// static client.
-			client.BaseAddress = new Uri(URL);
-			client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+			// The first handler sets up the shared static client; later ones find it set.
+			lock (client)
+			{
+				if (client.BaseAddress != null) return;
+				client.BaseAddress = new Uri(URL);
+				client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
+			}
 		}
 
 		/// <summary>
@@ -110,6 +110,9 @@ namespace sollevio_webserver.grpc.hub
 					// messages (Magazine, BurPosition, BurType) are reached through their
 					// properties, so each one must be non-null.
 					HubBurData hubBurData = new HubBurData();
+					hubBurData.Magazine = new HubMagazine { Color = new HubIdName(), MaterialClassMpGroupColor = new HubIdName(), MachineType = new HubIdName(), MaterialClass = new HubIdName() };
+					hubBurData.BurPosition = new HubIdName();
+					hubBurData.BurType = new HubBurType { MaterialClass = new HubIdName(), MaterialClassMpGroupColor = new HubIdName() };
 					hubBurData.BurId = bur.BurId;
 
 					hubBurData.Magazine.Id = bur.Magazine.Id;
@@ -153,10 +156,9 @@ namespace sollevio_webserver.grpc.hub
 			return reply;
 		}
 
-		// *** Testing only
 		public Bur GetBurInfo(string sBurTypeId)
 		{
-			Bur bur = null;
+			Bur bur = JsonConvert.DeserializeObject<Bur>(client.GetStringAsync(sBurTypeId).Result);
 			return bur;
 		}
 
