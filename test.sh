@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Builds Embedded.sln and runs both test sets: the .NET Framework tests under Mono, the web server tests with dotnet.
-# The last line is the plain total: "N passed, N failed".
+# The last line is the plain total: "N passed, N failed". The Mono tests run without an AppDomain of their own:
+# unloading one after the WCF tests can abort Mono 6.8.
 set -u
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
@@ -12,7 +13,7 @@ if ! dotnet build Embedded.sln; then
 fi
 packages=${NUGET_PACKAGES:-$HOME/.nuget/packages}
 mono "$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
-  tests/NetFramework.Tests/bin/Debug/net48/NetFramework.Tests.dll -noshadow -xml "$results/netfx.xml"
+  tests/NetFramework.Tests/bin/Debug/net48/NetFramework.Tests.dll -noshadow -noappdomain -xml "$results/netfx.xml"
 dotnet test tests/WebServer.Tests/WebServer.Tests.csproj --no-build --logger "trx;LogFileName=$results/web.trx"
 python3 - "$results" <<'PY'
 import glob, sys, xml.etree.ElementTree as ET
