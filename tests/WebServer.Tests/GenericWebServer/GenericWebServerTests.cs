@@ -18,11 +18,6 @@ using Xunit;
 
 namespace WebServer.Tests.GenericWebServer
 {
-    /// <summary>The log test reads what the program prints, so these run alone.</summary>
-    [CollectionDefinition(nameof(GenericWebServerTests), DisableParallelization = true)]
-    public class GenericWebServerCollection { }
-
-    [Collection(nameof(GenericWebServerTests))]
     public class GenericWebServerTests
     {
         /// <summary>The HMI reply as the hub sends it: ("hmi", its JSON text).</summary>

@@ -20,6 +20,10 @@ using Microsoft.Extensions.DependencyInjection;
 using MillingUnitDevice;
 using Newtonsoft.Json.Linq;
 
+// The programs share static state (the Hub service's HttpClient, the console that the log test reads): the tests
+// run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace WebServer.Tests.SollevioWebServer
 {
     /// <summary>The web server from its own Program, its device addresses pointed at a device stand-in on this machine,

@@ -76,12 +76,9 @@ namespace sollevio_webserver.grpc.hub
 		public HubBurRequestHandler()
 		{
 			// The first handler sets up the shared static client; later ones find it set.
-			lock (client)
-			{
-				if (client.BaseAddress != null) return;
-				client.BaseAddress = new Uri(URL);
-				client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
-			}
+			if (client.BaseAddress != null) return;
+			client.BaseAddress = new Uri(URL);
+			client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 		}
 
 		/// <summary>
