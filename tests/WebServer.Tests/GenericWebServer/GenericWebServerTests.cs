@@ -102,12 +102,9 @@ namespace WebServer.Tests.GenericWebServer
     }
 
     /// <summary>generic_webserver from its own Program, its device addresses pointed at a device stand-in on this machine.</summary>
-    sealed class GenericSite : IAsyncDisposable
+    sealed class GenericSite : DeviceSite<generic::Program>
     {
         private readonly int devicePort = SollevioSite.FreePort(), loggerPort = SollevioSite.FreePort();
-        public MillingUnit Device;
-        public readonly WebApplicationFactory<generic::Program> Web;
-        private readonly List<HubConnection> hubs = new List<HubConnection>();
 
         public GenericSite(bool deviceUp = true)
         {
@@ -128,21 +125,6 @@ namespace WebServer.Tests.GenericWebServer
         }
 
         /// <summary>Connects a SignalR client that records the "hmi" messages.</summary>
-        public async Task<HubClient> ConnectAsync(string path)
-        {
-            var client = HubClient.Create(Web.Server, path, new[] { ("hmi", 2) });
-            hubs.Add(client.Connection);
-            await client.Connection.StartAsync();
-            return client;
-        }
-
-        public async ValueTask DisposeAsync()
-        {
-            foreach (var hub in hubs)
-                await hub.DisposeAsync();
-            await Web.DisposeAsync();
-            if (Device != null)
-                await Device.StopAsync();
-        }
+        public Task<HubClient> ConnectAsync(string path) => ConnectAsync(path, ("hmi", 2));
     }
 }

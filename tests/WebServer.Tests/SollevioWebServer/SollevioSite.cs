@@ -26,18 +26,41 @@ using Newtonsoft.Json.Linq;
 
 namespace WebServer.Tests.SollevioWebServer
 {
+    /// <summary>A web server from its own Program against a device stand-in, with the SignalR clients it connected.</summary>
+    abstract class DeviceSite<TProgram> : IAsyncDisposable where TProgram : class
+    {
+        public MillingUnit Device;
+        public WebApplicationFactory<TProgram> Web { get; protected set; }
+        private readonly List<HubConnection> hubs = new List<HubConnection>();
+
+        /// <summary>Connects a SignalR client that records the named messages (name, argument count).</summary>
+        public async Task<HubClient> ConnectAsync(string path, params (string Name, int Arguments)[] messages)
+        {
+            var client = HubClient.Create(Web.Server, path, messages);
+            hubs.Add(client.Connection);
+            await client.Connection.StartAsync();
+            return client;
+        }
+
+        public async ValueTask DisposeAsync()
+        {
+            foreach (var hub in hubs)
+                await hub.DisposeAsync();
+            await Web.DisposeAsync();
+            if (Device != null)
+                await Device.StopAsync();
+        }
+    }
+
     /// <summary>The web server from its own Program, its device addresses pointed at a device stand-in on this machine,
     /// its Hub server on a free port, its bur REST API at the replacement.</summary>
-    sealed class SollevioSite : IAsyncDisposable
+    sealed class SollevioSite : DeviceSite<Program>
     {
         /// <summary>One bur REST API replacement (its sample burs.json) for the run: the program's static HttpClient keeps
         /// the first address it is given.</summary>
         public static readonly BurServer Burs = StartBurs();
         public const int PacketSlots = 4;
         public readonly int DevicePort = FreePort();
-        public MillingUnit Device;
-        public readonly WebApplicationFactory<Program> Web;
-        private readonly List<HubConnection> hubs = new List<HubConnection>();
 
         public SollevioSite(bool deviceUp = true)
         {
@@ -69,24 +92,6 @@ namespace WebServer.Tests.SollevioWebServer
             Web.CreateClient().PostAsync(path, new StringContent(json, Encoding.UTF8, "application/json"));
 
         public async Task<JToken> GetJsonAsync(string path) => JToken.Parse(await Web.CreateClient().GetStringAsync(path));
-
-        /// <summary>Connects a SignalR client that records the named messages (name, argument count).</summary>
-        public async Task<HubClient> ConnectAsync(string path, params (string Name, int Arguments)[] messages)
-        {
-            var client = HubClient.Create(Web.Server, path, messages);
-            hubs.Add(client.Connection);
-            await client.Connection.StartAsync();
-            return client;
-        }
-
-        public async ValueTask DisposeAsync()
-        {
-            foreach (var hub in hubs)
-                await hub.DisposeAsync();
-            await Web.DisposeAsync();
-            if (Device != null)
-                await Device.StopAsync();
-        }
 
         private static BurServer StartBurs()
         {
