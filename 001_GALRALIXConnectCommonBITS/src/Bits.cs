@@ -288,9 +288,10 @@ namespace GALRALIX.Connect.Common.BITS
                 return BitsDownloadResultCode.FileAlreadyExists;
             }
 
+            BITSCommon.BitsJob downloadJob = null;
             try
             {
-                var downloadJob = _bitsManager.CreateJob(jobName, BITSCommon.JobType.Download);
+                downloadJob = _bitsManager.CreateJob(jobName, BITSCommon.JobType.Download);
                 // The notification flags are set before Resume, so the first state changes of the
                 // transfer already raise events.
                 downloadJob.NotificationFlags = BITSCommon.NotificationFlags.JobTransferred | BITSCommon.NotificationFlags.JobModified | BITSCommon.NotificationFlags.JobErrorOccured;
@@ -306,8 +307,18 @@ namespace GALRALIX.Connect.Common.BITS
                     "Could not start download via BITS due to exception: '{ExceptionMessage}'", ex);
 
                 // Any failure while creating or configuring the job becomes a BitsException with
-                // the arguments attached. A job that was already created may stay behind, and a
-                // later StartJob for the same name will then return AlreadyRunning.
+                // the arguments attached. A job that was already created is cancelled, so a
+                // later StartJob for the same name can start it again.
+                try
+                {
+                    downloadJob?.Cancel();
+                }
+                catch (Exception cancelEx)
+                {
+                    Log.Log.ErrorFormat(
+                        "Could not cancel the BITS job after a failed start due to exception: '{ExceptionMessage}'", cancelEx);
+                }
+
                 throw new BitsException(
                     $"Method 'StartJob' with parameter downloadUrl = '{downloadUrl}', fileName = '{jobName}', bitsJobPriority = {downloadPriority}",
                     ex);
@@ -486,10 +497,14 @@ namespace GALRALIX.Connect.Common.BITS
                     // the job's state after completion.
                     if (CompleteJob(job))
                     {
-                        var downloadStatus = ConvertDownloadStatus(job.State);
-                        OnBitsJobTransferred(new BitsJobNotificationEventArgs(job.DisplayName, job.Description,
-                            downloadStatus, job.Progress.BytesTransferred,
-                            job.Progress.BytesTotal));
+                        var jobProgress = job.Progress;
+                        if (jobProgress != null)
+                        {
+                            var downloadStatus = ConvertDownloadStatus(job.State);
+                            OnBitsJobTransferred(new BitsJobNotificationEventArgs(job.DisplayName, job.Description,
+                                downloadStatus, jobProgress.BytesTransferred,
+                                jobProgress.BytesTotal));
+                        }
                     }
                     else if (job.State == BITSCommon.JobState.Suspended)
                     {

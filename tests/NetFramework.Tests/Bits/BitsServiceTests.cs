@@ -287,6 +287,16 @@ namespace NetFramework.Tests.Bits
         }
 
         [Fact]
+        public async Task StartJob_AfterAMalformedUrl_StartsTheSameNameAgain()
+        {
+            _fixture.Add("retry.bin");
+            await Assert.ThrowsAsync<BitsException>(() => Start("retry.bin", "not a url"));
+
+            Assert.Equal(BitsDownloadResultCode.Started, await Start("retry.bin"));
+            WaitFor("transferred", "retry.bin");
+        }
+
+        [Fact]
         public async Task HttpError_ReachesOnJobErrorAsJson()
         {
             Assert.Equal(BitsDownloadResultCode.Started, await Start("missing.bin"));
