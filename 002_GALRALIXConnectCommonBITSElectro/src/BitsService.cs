@@ -25,8 +25,7 @@ namespace GALRALIX.Connect.Common.BITS.Electron
         private static Bits _bits;
 
         /// <summary>
-        /// These stay null until Invoke runs; a notice raised before then throws a
-        /// NullReferenceException inside the Bits event.
+        /// These stay null until Invoke runs; a notice raised before then is dropped.
         /// </summary>
         private static Func<object,Task<object>> _onJobModified;
         private static Func<object,Task<object>> _onJobError;
@@ -102,7 +101,7 @@ namespace GALRALIX.Connect.Common.BITS.Electron
             var serializedObject = JsonConvert.SerializeObject(args);
             // The returned task is not awaited, so the Bits event thread does not block on the
             // shell, and exceptions from the callback's task are dropped.
-            _onJobTransferred(serializedObject)?.ContinueWith((t) =>
+            _onJobTransferred?.Invoke(serializedObject)?.ContinueWith((t) =>
             {
                 // Let Electron process the message. 
             });
@@ -113,7 +112,7 @@ namespace GALRALIX.Connect.Common.BITS.Electron
         {
 
             var serializedObject = JsonConvert.SerializeObject(args);
-            _onJobModified(serializedObject)?.ContinueWith((t) =>
+            _onJobModified?.Invoke(serializedObject)?.ContinueWith((t) =>
             {
                 // Let Electron process the message. 
             });
@@ -123,7 +122,7 @@ namespace GALRALIX.Connect.Common.BITS.Electron
         internal void BitsOnJobError(object sender, BitsJobErrorNotificationEventArgs args)
         {
             var serializedObject = JsonConvert.SerializeObject(args);
-            _onJobError(serializedObject)?.ContinueWith((t) =>
+            _onJobError?.Invoke(serializedObject)?.ContinueWith((t) =>
             {
                 // Let Electron process the message. 
             });
