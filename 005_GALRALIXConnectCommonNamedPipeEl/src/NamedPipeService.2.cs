@@ -107,21 +107,27 @@ namespace GALRALIX.Connect.Common.NamedPipe.Electron
 
         private NamedPipeDataBootstrapper bootstrapper;
 
+        private NamedPipeBase subscribedPipe = null;
+
         [LogTrace (IsLongRunning = true)]
         public async Task<object> Start (object dummy)
         {
-            // Each call adds another data handler and status handler, so restarts after
-            // disconnects stack handlers on the same pipe.
-            this.namedPipe.NamedPipeDataBootstrapper.OnDataReceived += this.ReceivedData;
-            this.namedPipe.NamedPipeStatusChanged += (sender, e) =>
+            // The data handler and status handler are attached once per pipe, so restarts after
+            // disconnects reuse the handlers already on the same pipe.
+            if (this.subscribedPipe != this.namedPipe)
             {
-                if (e.Status == NamedPipeStatus.Disconnected)
+                this.subscribedPipe = this.namedPipe;
+                this.namedPipe.NamedPipeDataBootstrapper.OnDataReceived += this.ReceivedData;
+                this.namedPipe.NamedPipeStatusChanged += (sender, e) =>
                 {
-                    // A disconnect calls Start again without awaiting it, which creates a fresh
-                    // token source and restarts the receiver.
-                    this.Start (null);
-                }
-            };
+                    if (e.Status == NamedPipeStatus.Disconnected)
+                    {
+                        // A disconnect calls Start again without awaiting it, which creates a fresh
+                        // token source and restarts the receiver.
+                        this.Start (null);
+                    }
+                };
+            }
             this.tokenSource = new CancellationTokenSource ();
             this.namedPipe.StartReceiver (this.tokenSource);
             return NamedPipeMessages.NAMED_PIPE_CONNECTION_SUCCESS;
