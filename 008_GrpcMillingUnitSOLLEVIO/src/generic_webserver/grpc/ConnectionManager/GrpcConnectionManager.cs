@@ -50,22 +50,25 @@ namespace generic_webserver.grpc.ConnectionManager
         private Thread logThread;
         public bool isLogRpcRunning;
         /// <summary>
-        /// Blocks this thread for the whole HMI call. On failure it prepares a new thread and
-        /// clears the flag, so the next browser connect restarts the stream.
+        /// Blocks this thread for the whole HMI call. When the call ends, normally or on failure, it
+        /// prepares a new thread and clears the flag, so the next browser connect restarts the stream.
         /// </summary>
         public void HmiThreadWorker()
         {
             try
             {
                 this.hmiServiceClient.Hmi(this.hubClientHandler).Wait();
+
+                this.hmiThread = new Thread(this.HmiThreadWorker);
+                this.isHmiRpcRunning = false;
             }
             catch (Exception ex)
             {
                 System.Console.WriteLine("Error Hmi RPC");
                 System.Console.WriteLine(ex.Message);
 
-                // If the call ends normally instead, no new thread is made and the flag stays
-                // true, so later Start calls will not restart it.
+                // A call that ends normally prepares a new thread and clears the flag in the
+                // same way, so later Start calls can restart it.
                 this.hmiThread = new Thread(this.HmiThreadWorker);
                 this.isHmiRpcRunning = false;
             }
@@ -77,6 +80,9 @@ namespace generic_webserver.grpc.ConnectionManager
             {
 
                 this.loggerServiceClient.Log(this.hubClientHandler).Wait();
+
+                this.logThread = new Thread(this.LogThreadWorker);
+                this.isLogRpcRunning = false;
             }
             catch (Exception ex)
             {
