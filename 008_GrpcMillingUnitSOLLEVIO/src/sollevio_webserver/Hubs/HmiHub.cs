@@ -12,6 +12,8 @@ namespace sollevio_webserver.Hubs
 {
     public class HmiHub : BaseHub
     {
+        private static readonly object hmiWriteLock = new object();
+
         public HmiHub(GrpcConnectionManager connectionManager, IOptions<HubCallerClientsHandler> hubClientsHandler) : base(connectionManager, hubClientsHandler)
         {
             Console.WriteLine("Create HmiHub Object");
@@ -45,7 +47,10 @@ namespace sollevio_webserver.Hubs
             Console.WriteLine("------- sollevio-hmi request --------");
             Console.WriteLine(hmiRequest);
             Console.WriteLine("----------------------------------");
-            hubClientsHandler.Value.hmiCall.RequestStream.WriteAsync(hmiRequest);
+            lock (hmiWriteLock)
+            {
+                hubClientsHandler.Value.hmiCall.RequestStream.WriteAsync(hmiRequest).GetAwaiter().GetResult();
+            }
         }
     }
 }
