@@ -45,13 +45,18 @@ namespace sollevio_webserver.Hubs
 
       }
 
+      private static readonly object processWriteLock = new object();
+
       public void ProcessDataRequest(ProcessDataRequest processUpdate)
       {
         Console.WriteLine(processUpdate);
 
-        // The write is not awaited, so a failure or an unset processCall does not reach the
-        // browser caller.
-        hubClientsHandler.Value.processCall.RequestStream.WriteAsync(processUpdate);
+        // Writes to the shared stream run one at a time and are waited on, so a failure or an
+        // unset processCall reaches the browser caller.
+        lock (processWriteLock)
+        {
+          hubClientsHandler.Value.processCall.RequestStream.WriteAsync(processUpdate).GetAwaiter().GetResult();
+        }
       }
       public enum EProcessDataStream{
         ePDS_Stop=1,
