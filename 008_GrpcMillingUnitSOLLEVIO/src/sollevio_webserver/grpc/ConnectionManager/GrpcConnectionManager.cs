@@ -90,6 +90,9 @@ namespace sollevio_webserver.grpc.ConnectionManager
 			{
 				Console.WriteLine("Error Hmi RPC");
 				Console.WriteLine(e.Message);
+			}
+			finally
+			{
 				hmiThread = new Thread(HmiThreadWorker);
 				isHmiRpcRunning = false;
 			}
@@ -109,6 +112,9 @@ namespace sollevio_webserver.grpc.ConnectionManager
 			{
 				Console.WriteLine("Error MachineInfo RPC");
 				Console.WriteLine(e.Message);
+			}
+			finally
+			{
 				machineInfoThread = new Thread(MachineInfoThreadWorker);
 				isMachineInfoRpcRunning = false;
 			}
