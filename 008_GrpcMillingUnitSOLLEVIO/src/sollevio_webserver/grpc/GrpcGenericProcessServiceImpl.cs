@@ -59,8 +59,11 @@ namespace sollevio_webserver.grpc
 
                     await responseReaderTask;
 
-                    var status = call.GetStatus();
-					Console.WriteLine("Finished RPC with status: " + status.StatusCode);
+                    if (!bCancelProcessDataStream)
+                    {
+                        var status = call.GetStatus();
+                        Console.WriteLine("Finished RPC with status: " + status.StatusCode);
+                    }
 				}
 			}
 			catch (RpcException e)
