@@ -40,9 +40,11 @@ namespace PInvoke
                 // DataContractJsonSerializer.
                 if (method == "PUT" || method == "POST")
                 {
-                    var responseStream = httpWebRequest.GetRequestStream();
-                    var ser = new DataContractJsonSerializer(typeof(T));
-                    ser.WriteObject(responseStream, data);
+                    using (var responseStream = httpWebRequest.GetRequestStream())
+                    {
+                        var ser = new DataContractJsonSerializer(typeof(T));
+                        ser.WriteObject(responseStream, data);
+                    }
                 }
 
                 using (var response = (HttpWebResponse)httpWebRequest.GetResponse())
@@ -127,9 +129,9 @@ namespace PInvoke
                     using (var ms = new MemoryStream(_responseBytes))
                     using (var bm = new Bitmap(ms))
                     {
-                        // The bitmap is cloned because a Bitmap stays tied to its source stream,
-                        // and that stream is disposed here.
-                        return (T)bm.Clone();
+                        // The pixels are copied into a new Bitmap because a Bitmap stays tied to
+                        // its source stream, and that stream is disposed here.
+                        return (T)(object)new Bitmap(bm);
                     }
                 }
             }
