@@ -663,7 +663,7 @@ namespace SiCommonPortalController
                     // Each client is updated on a pool thread and the call blocks until all are
                     // done. The lambda captures the loop variable, which C# 5 and later give a new
                     // instance per iteration.
-                    tasks.Add(Task.Factory.StartNew(() => clientData.PortalClient.SetEnvironmentDataAsync(environmentData)));
+                    tasks.Add(Task.Factory.StartNew(() => clientData.PortalClient.SetEnvironmentDataAsync(environmentData)).Unwrap());
                 }
             }
             // Blocking here while a client needs this thread to finish would deadlock; any client
@@ -1530,7 +1530,7 @@ namespace SiCommonPortalController
             {
                 this.OnSendControlResponse(state, portalClientId);
             }
-            else if (state == SiEPortalControlMessage.RequestRestart || state == SiEPortalControlMessage.RequestClosePortal)
+            else if (ClosePortal != null && (state == SiEPortalControlMessage.RequestRestart || state == SiEPortalControlMessage.RequestClosePortal))
             {
                 DoClosePortal(portalClientId);
             }
