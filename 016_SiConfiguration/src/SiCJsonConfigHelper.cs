@@ -132,16 +132,35 @@ namespace SiConfiguration
             {
                 if (!isUserSpecific)
                 {
-                    ReadJsonConfiguration(SiEConfigScope.System);
-                    ReadJsonConfiguration(SiEConfigScope.Installation);
+                    ReadScopeSafely(SiEConfigScope.System);
+                    ReadScopeSafely(SiEConfigScope.Installation);
                 }
-                ReadJsonConfiguration(SiEConfigScope.User);
-                ReadJsonConfiguration(SiEConfigScope.App);
-                ReadJsonConfiguration(SiEConfigScope.Version);
+                ReadScopeSafely(SiEConfigScope.User);
+                ReadScopeSafely(SiEConfigScope.App);
+                ReadScopeSafely(SiEConfigScope.Version);
             }
             catch (IOException)
             {
                 SiCLogger.Error("Could not read configuration files.");
+            }
+            catch (UnauthorizedAccessException)
+            {
+                SiCLogger.Error("Configuration file path is not allowed to access. Please assure correct permission.");
+            }
+        }
+
+        /// <summary>
+        /// Reads one scope so that a failure does not keep the other scopes from loading.
+        /// </summary>
+        private void ReadScopeSafely(SiEConfigScope scope)
+        {
+            try
+            {
+                ReadJsonConfiguration(scope);
+            }
+            catch (IOException)
+            {
+                SiCLogger.Error("Could not read configuration file for scope " + scope + ".");
             }
             catch (UnauthorizedAccessException)
             {
