@@ -76,7 +76,7 @@ namespace SiConfiguration
             int value = defaultValue;
             string regPath = useCommonPath ? _commonPath : _productPath;
 
-            if (useCache && GetCachedInt(scope, path, name, ref value)) { return value; }
+            if (useCache && GetCachedInt(scope, regPath + path, name, ref value)) { return value; }
 
             // Open Registry
             RegistryKey reg = GetKey(ConvertScopeToRegistryKey(scope), regPath + path, false, false);
@@ -84,10 +84,10 @@ namespace SiConfiguration
             if (reg != null)
             {
                 // GetValue yields defaultValue for a missing value.
-                value = (int)GetValue(reg, name, defaultValue);
+                value = (GetValue(reg, name, defaultValue) as int?) ?? defaultValue;
                 reg.Close();
             }
-            SetCachedInt(scope, path, name, value);
+            SetCachedInt(scope, regPath + path, name, value);
             return value;
         }
 
@@ -106,7 +106,7 @@ namespace SiConfiguration
 
             // The cache takes the new value even when the key could not be opened or the write
             // failed, so later reads in this process see it anyway.
-            SetCachedInt(scope, path, name, value);
+            SetCachedInt(scope, regPath + path, name, value);
         }
 
         public static string GetConfigString(SiERegistryScope scope, string path, string name, string defaultValue, bool useCache = true, bool useCommonPath = false)
@@ -114,7 +114,7 @@ namespace SiConfiguration
             string result = defaultValue;
             string regPath = useCommonPath ? _commonPath : _productPath;
 
-            if (useCache && GetCachedString(scope, path, name, ref result)) { return result; }
+            if (useCache && GetCachedString(scope, regPath + path, name, ref result)) { return result; }
 
             RegistryKey reg = GetKey(ConvertScopeToRegistryKey(scope), regPath + path, false, false);
 
@@ -124,7 +124,7 @@ namespace SiConfiguration
                 reg.Close();
             }
 
-            SetCachedString(scope, path, name, result);
+            SetCachedString(scope, regPath + path, name, result);
             return result;
         }
 
@@ -140,7 +140,7 @@ namespace SiConfiguration
                 reg.Close();
             }
             // As in SetConfigInt, the cache is updated even when the write did not happen.
-            SetCachedString(scope, path, name, value);
+            SetCachedString(scope, regPath + path, name, value);
         }
 
         public static bool HasRegistryKeyAnyValue(SiERegistryScope scope, string path, bool useCommonPath = false)

@@ -74,6 +74,15 @@ namespace NetFramework.Tests.Configuration
         }
 
         [Fact]
+        public void ProductAndCommonRegistryBranchesAreCachedApart()
+        {
+            SiCRegistryHelper.SetConfigInt(SiCRegistryHelper.SiERegistryScope.User, "UI/Usability", "Steps", 4);
+            SiCRegistryHelper.SetConfigInt(SiCRegistryHelper.SiERegistryScope.User, "UI/Usability", "Steps", 8, useCommonPath: true);
+
+            Assert.Equal(4, SiCRegistryHelper.GetConfigInt(SiCRegistryHelper.SiERegistryScope.User, "UI/Usability", "Steps", 1));
+        }
+
+        [Fact]
         public void ExcludedBoolKeyIsWrittenToTheRegistryWhereItIsRead()
         {
             _manager.SetConfigBool(SiEConfigScope.User, SiEConfigSection.ConnectPortal, "InstallUpdatesIfNeeded", true);
