@@ -58,17 +58,14 @@ namespace generic_webserver.grpc.ConnectionManager
             try
             {
                 this.hmiServiceClient.Hmi(this.hubClientHandler).Wait();
-
-                this.hmiThread = new Thread(this.HmiThreadWorker);
-                this.isHmiRpcRunning = false;
             }
             catch (Exception ex)
             {
                 System.Console.WriteLine("Error Hmi RPC");
                 System.Console.WriteLine(ex.Message);
-
-                // A call that ends normally prepares a new thread and clears the flag in the
-                // same way, so later Start calls can restart it.
+            }
+            finally
+            {
                 this.hmiThread = new Thread(this.HmiThreadWorker);
                 this.isHmiRpcRunning = false;
             }
@@ -80,15 +77,14 @@ namespace generic_webserver.grpc.ConnectionManager
             {
 
                 this.loggerServiceClient.Log(this.hubClientHandler).Wait();
-
-                this.logThread = new Thread(this.LogThreadWorker);
-                this.isLogRpcRunning = false;
             }
             catch (Exception ex)
             {
                 System.Console.WriteLine("Error Log RPC");
                 System.Console.WriteLine(ex.Message);
-
+            }
+            finally
+            {
                 this.logThread = new Thread(this.LogThreadWorker);
                 this.isLogRpcRunning = false;
             }
