@@ -602,7 +602,7 @@ namespace SiCommonPortalController
                     // update manager, so the result is read from that log instead of copying the
                     // assembly. The folder is not deleted on this path, and the return value here
                     // decides whether allowedUpdates.txt is removed by the caller.
-                    updateHasBeenSuccessfull = File.ReadAllText(userLogFilePath).Contains("<UpdateApproved>false");
+                    updateHasBeenSuccessfull = File.ReadAllText(userLogFilePath).Contains("<UpdateApproved>true");
                 }
             }
             return updateHasBeenSuccessfull;

@@ -69,7 +69,8 @@ namespace SiConfiguration
 			{ "ePROD_CERECPremium_Deprecated", "SylaTiaPremiumGUI" },
 			{ "ePROD_InLabStack", "SiInLabStackGUI" },
 			{ "ePROD_CerecOrtho", "SylaTiaOrthoGUI" },
-			{ "ePROD_PrepCheck", "prepCheckGUI" }
+			{ "ePROD_PrepCheck", "prepCheckGUI" },
+			{ "ePROD_OraCheck", "oraCheckGUI" }
 		};
 
 		private Dictionary<string, string> dictProductTypeToRegistry = new Dictionary<string, string>
@@ -81,7 +82,8 @@ namespace SiConfiguration
 			{ "ePROD_CERECPremium_Deprecated", "SylaTiaPremiumGUI" },
 			{ "ePROD_InLabStack", "inLab Stack" },
 			{ "ePROD_CerecOrtho", "CEREC Ortho" },
-			{ "ePROD_PrepCheck", "prepCheck" }
+			{ "ePROD_PrepCheck", "prepCheck" },
+			{ "ePROD_OraCheck", "oraCheck" }
 		};
 
 		private Dictionary<string, string> dictProductTypeToName = new Dictionary<string, string>
@@ -93,7 +95,8 @@ namespace SiConfiguration
 			{ "ePROD_CERECPremium_Deprecated", "SylaTiaPremiumGUI" },
 			{ "ePROD_InLabStack", "inLab CAMWin10" },
 			{ "ePROD_CerecOrtho", "CEREC OrthoWin10" },
-			{ "ePROD_PrepCheck", "prepCheck" }
+			{ "ePROD_PrepCheck", "prepCheck" },
+			{ "ePROD_OraCheck", "oraCheck" }
 		};
 
 		private Dictionary<string, bool> dictProductTypeToBooleanIsApp = new Dictionary<string, bool>
@@ -115,7 +118,8 @@ namespace SiConfiguration
 			{
 				"ePROD_PrepCheck",
 				true
-			}
+			},
+			{ "ePROD_OraCheck", true }
 		};
 
 		/// <summary>

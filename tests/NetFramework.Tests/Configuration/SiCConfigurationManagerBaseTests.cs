@@ -83,6 +83,16 @@ namespace NetFramework.Tests.Configuration
         }
 
         [Fact]
+        public void OraCheckIsKeptAsTheProductWithItsOwnRegistryBranch()
+        {
+            _manager.Product = "ePROD_OraCheck";
+            SiCRegistryHelper.SetConfigInt(SiCRegistryHelper.SiERegistryScope.User, "UI/Usability", "Steps", 4);
+
+            Assert.Equal("ePROD_OraCheck", _manager.Product);
+            Assert.NotNull(Registry.CurrentUser.OpenSubKey("Software/" + _companyKey + "/CADCAM/oraCheck/Settings/UI/Usability"));
+        }
+
+        [Fact]
         public void ExcludedBoolKeyIsWrittenToTheRegistryWhereItIsRead()
         {
             _manager.SetConfigBool(SiEConfigScope.User, SiEConfigSection.ConnectPortal, "InstallUpdatesIfNeeded", true);
